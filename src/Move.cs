@@ -5,6 +5,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class Move : MonoBehaviour {
 
+	public Transform target;
+	public float moveSpeed;
+
 	public Move() {
 		moveSpeed=1;
 	}
